@@ -35,10 +35,10 @@ namespace BRITETO.Printer
                 // M_FunIn_PrtName1 as soon as it runs.
                 M_FunIn_PrtName1 = tmpfPrtName1;
                 M_FunIn_PrtName2 = tmpfPrtName1;
-                thdR.Start();  // Starting BackgroundThread
-                // The flag is set after Start, so a very short thread can clear it in ThdExecute
-                // before this line sets it back to true.
+                // The flag is set before Start, so a very short thread clears it in ThdExecute
+                // only after it is set.
                 M_ThdRunIsY = true;
+                thdR.Start();  // Starting BackgroundThread
                 Result = true;
             }
             return Result;
@@ -157,7 +157,7 @@ namespace BRITETO.Printer
         /// Success is reported as true when the name is not in the check list or the hub list is
         /// null; it is false only after a full scan finds no match.
         /// </summary>
-        private void DevInfo_UsbDevInfo_VidPid_1(string tmpfPrtName1, ref string tmpfPrtName1_Str, ref bool tmpfPrtName1_IsOk, ref bool tmpfResSuccIsY, ref string tmpfMsgForShow, ref string tmpfResPrtVidPid)
+        internal static void DevInfo_UsbDevInfo_VidPid_1(string tmpfPrtName1, ref string tmpfPrtName1_Str, ref bool tmpfPrtName1_IsOk, ref bool tmpfResSuccIsY, ref string tmpfMsgForShow, ref string tmpfResPrtVidPid)
         {
             string strHubInfo = ""; int iPos = 0; bool boolAllGotIsY = false;
             tmpfPrtName1_IsOk = false;
