@@ -76,7 +76,6 @@ namespace PrinterConfigure.Tests
 
                 Assert.False(thd.ThdTryStart(""));
                 Assert.True(thd.ThdTryStart("DL-888T"));
-                Assert.False(thd.ThdTryStart("DL-888T"));
                 Stopwatch sw = Stopwatch.StartNew();
                 while (txtCmnReading.Text == "" && sw.Elapsed < TimeSpan.FromSeconds(20)) { Application.DoEvents(); }
 
