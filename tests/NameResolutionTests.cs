@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using Xunit;
@@ -62,13 +64,13 @@ namespace PrinterConfigure.Tests
         public void BackgroundLookupPublishesItsResultsAndMarksTheReadingBox()
         {
             Environment.SetEnvironmentVariable("USB_HUBS", Part1Device);
+            Obj_Ult_ThdReaA thd = new Obj_Ult_ThdReaA();
             using (Form frm = new Form())
             {
                 TextBox txtPrtVpid = new TextBox(), txtCmnReading = new TextBox();
                 Panel pnlCmnReading = new Panel();
                 frm.Controls.AddRange(new Control[] { txtPrtVpid, txtCmnReading, pnlCmnReading });
                 frm.Show();
-                Obj_Ult_ThdReaA thd = new Obj_Ult_ThdReaA();
                 thd.SetTxtPrtVpid(txtPrtVpid);
                 thd.SetCtl_txtCmnReading(txtCmnReading);
                 thd.SetCtl_pnlCmnReading(pnlCmnReading);
@@ -89,7 +91,19 @@ namespace PrinterConfigure.Tests
 
                 thd.M_ThdRunIsY = true;
                 Assert.False(thd.ThdTryStart("TP808"));
+                thd.M_ThdRunIsY = false;
             }
+
+            // The form is closed now: a lookup still finishes, with no exception on its thread.
+            object unhandled = null;
+            UnhandledExceptionEventHandler onUnhandled = (sender, e) => unhandled = e.ExceptionObject;
+            AppDomain.CurrentDomain.UnhandledException += onUnhandled;
+            Environment.SetEnvironmentVariable("USB_HUBS", Part2Device);
+            Assert.True(thd.ThdTryStart("DL-888T"));
+            ((Thread)typeof(Obj_Ult_ThdReaA).GetField("thdR", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(thd)).Join();
+            AppDomain.CurrentDomain.UnhandledException -= onUnhandled;
+            Assert.Null(unhandled);
+            Assert.Equal("M1057", thd.M_FunOut_PrtName1_Str);
         }
     }
 }

@@ -140,9 +140,13 @@ namespace BRITETO.Printer
             if (M_txtPrtVpid != null)
             {
                 // Invoke blocks this thread until ThdCompleted has run on the thread that owns the
-                // text box. It throws if that control's handle has not been created or has been
-                // disposed.
-                M_txtPrtVpid.Invoke(new EventHandler(ThdCompleted), new object[] { this, new EventArgs() }); //ui thread
+                // text box. When that control's handle has not been created or the form has been
+                // closed, Invoke throws and there is nothing left to show.
+                try
+                {
+                    M_txtPrtVpid.Invoke(new EventHandler(ThdCompleted), new object[] { this, new EventArgs() }); //ui thread
+                }
+                catch (InvalidOperationException) { } //ObjectDisposedException is one too
             }
         }
 

@@ -21,9 +21,7 @@ namespace BRITETO.EntLib.Ports
 		public USBSettings()
 			:base()
 		{
-			// Only this constructor loads the resource strings into the static fields. Settings
-			// built with the string constructor rely on an earlier parameterless instance having
-			// done this; until then strAuto is empty.
+			// Both constructors load the resource strings into the static fields.
 			MessageFromResourcesMine();
 		}
 		/// <summary>
@@ -32,6 +30,7 @@ namespace BRITETO.EntLib.Ports
 		/// <param name="para">USB port string parameter</param>
 		public USBSettings(string para)
 		{
+			MessageFromResourcesMine();
 			SetPortProperties(para);
 		}
 		/// <summary>
