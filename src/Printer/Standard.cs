@@ -1139,64 +1139,64 @@ namespace BRITETO.Printer
 						int j = 0;
 						// The copy order here sets the display order and differs from the order of
 						// the sum above; only the total has to match.
-						for (j = 0; j <= GetPrts_BRITETOSupportPrinterList().Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = GetPrts_BRITETOSupportPrinterList()[j];
-						for (j = 0; j <= DTSupportPrinterList.Length - 1; (j)++)
-							DemoSupportPrinterList[(tNum)++] = DTSupportPrinterList[j];
-						for (j = 0; j <= VLSupportPrinterList.Length - 1; (j)++)
-							DemoSupportPrinterList[(tNum)++] = VLSupportPrinterList[j];
-						for (j = 0; j <= SMSupportPrinterList.Length - 1; (j)++)
-							DemoSupportPrinterList[(tNum)++] = SMSupportPrinterList[j];
-						for (j = 0; j <= ValrilinSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ValrilinSupportPrinterList[j];
-						for (j = 0; j <= ZUMASupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ZUMASupportPrinterList[j];
-						for (j = 0; j <= ReferencePrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ReferencePrinterList[j];
-						for (j = 0; j <= EldatroSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = EldatroSupportPrinterList[j];
-						for (j = 0; j <= HKASupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = HKASupportPrinterList[j];
-						for (j = 0; j <= KMSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = KMSupportPrinterList[j];
-						for (j = 0; j <= KM_ASupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = KM_ASupportPrinterList[j];
-						for (j = 0; j <= MeltatecSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = MeltatecSupportPrinterList[j];
-						for (j = 0; j <= PPOSSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = PPOSSupportPrinterList[j];
-						for (j = 0; j <= DeliSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = DeliSupportPrinterList[j];
-						for (j = 0; j <= DeliPOSSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = DeliPOSSupportPrinterList[j];
-						for (j = 0; j <= ELDATRO_106SupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ELDATRO_106SupportPrinterList[j];
-						for (j = 0; j <= ZALREVOSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ZALREVOSupportPrinterList[j];
-						for (j = 0; j <= GarlaLinSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = GarlaLinSupportPrinterList[j];
-						for (j = 0; j <= DRASARIASupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = DRASARIASupportPrinterList[j];
-						for (j = 0; j <= DranovanSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = DranovanSupportPrinterList[j];
-						for (j = 0; j <= BradatoSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = BradatoSupportPrinterList[j];
-						for (j = 0; j <= MELRAFENSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = MELRAFENSupportPrinterList[j];
-						for (j = 0; j <= ADLERSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = ADLERSupportPrinterList[j];
-						for (j = 0; j <= BribetroSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = BribetroSupportPrinterList[j];
-						for (j = 0; j <= Unnion_TSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = Unnion_TSupportPrinterList[j];
-						for (j = 0; j <= QUADATECSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = QUADATECSupportPrinterList[j];
-						for (j = 0; j <= BRITETO_GSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = BRITETO_GSupportPrinterList[j];
-						for (j = 0; j <= StarSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = StarSupportPrinterList[j];
-						for (j = 0; j <= MKTHLPSupportPrinterList.Length - 1; (j)++)
-                            DemoSupportPrinterList[(tNum)++] = MKTHLPSupportPrinterList[j];
+						for (j = 0; j <= GetPrts_BRITETOSupportPrinterList().Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = GetPrts_BRITETOSupportPrinterList()[j];
+						for (j = 0; j <= DTSupportPrinterList.Length - 1; j++)
+							DemoSupportPrinterList[tNum++] = DTSupportPrinterList[j];
+						for (j = 0; j <= VLSupportPrinterList.Length - 1; j++)
+							DemoSupportPrinterList[tNum++] = VLSupportPrinterList[j];
+						for (j = 0; j <= SMSupportPrinterList.Length - 1; j++)
+							DemoSupportPrinterList[tNum++] = SMSupportPrinterList[j];
+						for (j = 0; j <= ValrilinSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ValrilinSupportPrinterList[j];
+						for (j = 0; j <= ZUMASupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ZUMASupportPrinterList[j];
+						for (j = 0; j <= ReferencePrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ReferencePrinterList[j];
+						for (j = 0; j <= EldatroSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = EldatroSupportPrinterList[j];
+						for (j = 0; j <= HKASupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = HKASupportPrinterList[j];
+						for (j = 0; j <= KMSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = KMSupportPrinterList[j];
+						for (j = 0; j <= KM_ASupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = KM_ASupportPrinterList[j];
+						for (j = 0; j <= MeltatecSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = MeltatecSupportPrinterList[j];
+						for (j = 0; j <= PPOSSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = PPOSSupportPrinterList[j];
+						for (j = 0; j <= DeliSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = DeliSupportPrinterList[j];
+						for (j = 0; j <= DeliPOSSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = DeliPOSSupportPrinterList[j];
+						for (j = 0; j <= ELDATRO_106SupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ELDATRO_106SupportPrinterList[j];
+						for (j = 0; j <= ZALREVOSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ZALREVOSupportPrinterList[j];
+						for (j = 0; j <= GarlaLinSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = GarlaLinSupportPrinterList[j];
+						for (j = 0; j <= DRASARIASupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = DRASARIASupportPrinterList[j];
+						for (j = 0; j <= DranovanSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = DranovanSupportPrinterList[j];
+						for (j = 0; j <= BradatoSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = BradatoSupportPrinterList[j];
+						for (j = 0; j <= MELRAFENSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = MELRAFENSupportPrinterList[j];
+						for (j = 0; j <= ADLERSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = ADLERSupportPrinterList[j];
+						for (j = 0; j <= BribetroSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = BribetroSupportPrinterList[j];
+						for (j = 0; j <= Unnion_TSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = Unnion_TSupportPrinterList[j];
+						for (j = 0; j <= QUADATECSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = QUADATECSupportPrinterList[j];
+						for (j = 0; j <= BRITETO_GSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = BRITETO_GSupportPrinterList[j];
+						for (j = 0; j <= StarSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = StarSupportPrinterList[j];
+						for (j = 0; j <= MKTHLPSupportPrinterList.Length - 1; j++)
+                            DemoSupportPrinterList[tNum++] = MKTHLPSupportPrinterList[j];
 						return DemoSupportPrinterList;
 					// Any brand without its own case falls back to the BRITETO list, including
 					// its debug test entries.
