@@ -114,9 +114,9 @@ namespace BRITETO.Printer
         public static string TransformPrtName(string tmpfPrtN, int tmpfTransPrtNType) //CCP030402, For PrintBMP, to get alternative/transform printer name
         {
             string Result = "";
-            bool boolGotIsY = false; bool boolRes1NG = false;
+            bool boolGotIsY = false; bool boolPrtName1IsOk = false;
             string strPrtName1 = ""; string newPrtName1 = "";
-            string strPrtDisplay = ""; bool boolMatch = false, boolIsModel = false; string strMsg = "";
+            bool boolResSuccIsY = false, boolIsModel = false; string strMsg = "";
 
             if (boolGotIsY == false) //
             {
@@ -135,10 +135,8 @@ namespace BRITETO.Printer
                 if (GlobalCmnVar.ContainsPrtName(tmpfPrtN, GlobalConst.FTN_TempVpid__01_IsY))
                 {
                     GlobalCmnDalnerixVar.CurrPrt.DevInfo_TempVpid(tmpfPrtN, GlobalCmnDalnerixVar.CurrPrt.TempVidPid,
-                        ref strPrtName1, ref boolRes1NG, ref boolMatch, ref strMsg);
-                    // The name is taken only when boolRes1NG comes back true from this call,
-                    // despite how the flag is named.
-                    if (boolRes1NG)
+                        ref strPrtName1, ref boolPrtName1IsOk, ref boolResSuccIsY, ref strMsg);
+                    if (boolPrtName1IsOk)
                     {
                         Result = strPrtName1; boolGotIsY = true;
                     }
@@ -151,8 +149,8 @@ namespace BRITETO.Printer
                 if (GlobalCmnVar.ContainsPrtName(tmpfPrtN, GlobalConst.FTN_UsbVidPidCheck__01_IsY))
                 {
                     GlobalCmnDalnerixVar.CurrPrt.DevInfo_UsbDevInfo_VidPid(tmpfPrtN,
-                            ref strPrtName1, ref boolRes1NG, ref boolMatch, ref strMsg);
-                    if (boolRes1NG)
+                            ref strPrtName1, ref boolPrtName1IsOk, ref boolResSuccIsY, ref strMsg);
+                    if (boolPrtName1IsOk)
                     {
                         Result = strPrtName1; boolGotIsY = true;
                     }
@@ -162,9 +160,8 @@ namespace BRITETO.Printer
 
             if (boolGotIsY == false)
             {
-                strPrtDisplay = tmpfPrtN;
                 // This is used only when none of the steps above produced a name.
-                boolIsModel = GlobalCmdsVar.Cmds_TransformPrtName(strPrtDisplay, ref newPrtName1);
+                boolIsModel = GlobalCmdsVar.Cmds_TransformPrtName(tmpfPrtN, ref newPrtName1);
 
                 if (boolIsModel)
                 {
