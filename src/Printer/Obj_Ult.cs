@@ -271,14 +271,14 @@ namespace BRITETO.Printer
         ////////////////////////////////////////////////////////////////
         public void LtDynamicA_DoSetSizeOrOther()
         {
-            int iPos = 0; Obj_Ult_DynamicA NoUse = null;
+            int iPos = 0; Obj_Ult_DynamicA objDynamicA = null;
             for (iPos = 0; iPos <= M_LtDynamicA.Count - 1; iPos++)
             {
-                NoUse = M_LtDynamicA[iPos];
+                objDynamicA = M_LtDynamicA[iPos];
                 // Every control is given the same size, so the layout below can assume that all
                 // visible controls share M_Width and M_Height.
-                NoUse.M_CtlA.Width = M_Width;
-                NoUse.M_CtlA.Height = M_Height;
+                objDynamicA.M_CtlA.Width = M_Width;
+                objDynamicA.M_CtlA.Height = M_Height;
             }
         }
 
@@ -311,7 +311,7 @@ namespace BRITETO.Printer
         public int M_Res_TotalWidth = 0; public int M_Res_TotalHeight = 0;
         public void LtDynamicA_SetBtnPosByCtlVisibleIsY(ref int tmpfTotalWidth, ref int tmpfTotalHeight)
         {
-            int iPos = 0; Obj_Ult_DynamicA O1 = null;
+            int iPos = 0; Obj_Ult_DynamicA objDynamicA = null;
             int intTotalWidth = 0; int intTotalHeight = 0;
             tmpfTotalWidth = 0; tmpfTotalHeight = 0;
             // The index is reset so that only visible controls take layout slots, and hidden ones
@@ -319,15 +319,15 @@ namespace BRITETO.Printer
             intBtnSettingIdx = 0;
             for (iPos = 0; iPos <= M_LtDynamicA.Count - 1; iPos++)
             {
-                O1 = M_LtDynamicA[iPos];
-                if (O1.M_CtlVisibleIsY)
+                objDynamicA = M_LtDynamicA[iPos];
+                if (objDynamicA.M_CtlVisibleIsY)
                 {
-                    O1.M_CtlA.Visible = true;
-                    SetBtnPos(O1.M_CtlA, false);
+                    objDynamicA.M_CtlA.Visible = true;
+                    SetBtnPos(objDynamicA.M_CtlA, false);
                 }
                 else
                 {
-                    O1.M_CtlA.Visible = false;
+                    objDynamicA.M_CtlA.Visible = false;
                 }
             }
 
