@@ -48,40 +48,38 @@ namespace BRITETO.Printer
         /// </summary>
         public static Boolean DoChkFTN_FormSetBTFunction_01()
         {
-            Boolean ret = false;
             // The != here compares string values, not references, so lists built at run time still
             // match equal literals.
             if(FTN_Bt_TipWhenSetSucc__PleaseToRestartPrt != GlobalConst.FTN_Bt_TipWhenSetSucc__PleaseToRestartPrt ) {
-                return ret;
+                return false;
             }
             else if (FTN_BtSimplePairing_ValueType_02_1IsY != GlobalConst.FTN_BtSimplePairing_ValueType_02_1IsY) {
-                return ret;
+                return false;
             }
             else if (FTN_XiaoChenXi_Type1 != GlobalConst.FTN_XiaoChenXi_Type1) {
-                return ret;
+                return false;
             }
             else if (IsbtnSetBTFunctionSave != GlobalConst.IsbtnSetBTFunctionSave) {
-                return ret;
+                return false;
             }
             else if (FTN_BtOtaModeFwUpd_SupportStyle__02_IsN != GlobalConst.FTN_BtOtaModeFwUpd_SupportStyle__02_IsN) {
-                return ret;
+                return false;
             }
             else if (FTN_BtVer_CmdRStyle__02_IKey != GlobalConst.FTN_BtVer_CmdRStyle__02_IKey) {
-                return ret;
+                return false;
             }
             else if (FTN_BtRestorePara_SupportStyle__02_IsN != GlobalConst.FTN_BtRestorePara_SupportStyle__02_IsN) {
-                return ret;
+                return false;
             }
             else if (FTN_btnPrtConfigurationSet_Visible__01_IsY != GlobalConst.FTN_btnPrtConfigurationSet_Visible__01_IsY) {
-                return ret;
+                return false;
             }
             else if (FTN_Bt_PrtCfgBt_GetAndSetStyle__01_RIsY_WIsY != GlobalConst.FTN_Bt_PrtCfgBt_GetAndSetStyle__01_RIsY_WIsY) {
-                return ret;
+                return false;
             }
             else
             {
-                ret = true;
-                return ret;
+                return true;
             }
         }
     }
