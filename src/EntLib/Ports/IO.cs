@@ -160,7 +160,7 @@ namespace BRITETO.EntLib.Ports
 		///initialization object
 		/// </summary>
 		public USBObject() 
-			:base(new IOPort("USB"),new USBSettings())
+			:base(new IOPort(BRITETO.Printer.GlobalConstVar.PortUSB),new USBSettings())
 		{
 		}
 		/// <summary>
@@ -168,7 +168,7 @@ namespace BRITETO.EntLib.Ports
 		/// </summary>
 		///<param name="para">USB port name parameter </param>
 		public USBObject(string para)
-			:base(new IOPort("USB"),new USBSettings(para)) 
+			:base(new IOPort(BRITETO.Printer.GlobalConstVar.PortUSB),new USBSettings(para)) 
 		{
 
 		}
@@ -196,7 +196,7 @@ namespace BRITETO.EntLib.Ports
 		/// </summary>
 		public bool SupportBidi { get { return !IsUsbLPT || port.IsReadSupport; } }
 		#region IPort 成员
-		public string PortType {get {return "USB";}}
+		public string PortType {get {return BRITETO.Printer.GlobalConstVar.PortUSB;}}
 		#endregion
 	}//End of public class USBObject : BasePort,IPort
-}//End of namespace PRT.EntLib.Ports
+}//End of namespace BRITETO.EntLib.Ports
